@@ -1,0 +1,134 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using NoraServerManagerApp.Properties;
+
+namespace NoraServerManagerApp
+{
+    public partial class ExchangeQtoE : Form
+    {
+        public ExchangeQtoE()
+        {
+            InitializeComponent();
+        }
+
+        private void ExchangeButton_Click(object sender, EventArgs e)
+        {
+            // Stays null if opening or parsing fails, and the catch below reports any such
+            // failure.
+            QualifyDataJson qualifyDataJson = null;
+            //Qualify.Jsonを読み込む
+            try
+            {
+                string jsonPath = textBoxQjsonPath.Text;
+                // An empty or missing path makes OpenText throw, which lands in the catch and
+                // shows the failure message.
+                using (StreamReader sr = File.OpenText(jsonPath ?? ""))
+                {
+                    JsonSerializer serializer = new JsonSerializer();
+                    qualifyDataJson = (QualifyDataJson)serializer.Deserialize(sr, typeof(QualifyDataJson));
+
+                    //型を変換（entrylist.json用に）
+                    EntrylistDataJson convertedDataJson = ConversionEntrylistDataJson(qualifyDataJson);
+                    string convertedDataString = JsonConvert.SerializeObject(convertedDataJson,Formatting.Indented);
+
+                    //entrylist.jsonを出力（ファイル名はすべてentrylist.jsonで作る）
+                    jsonPath = textBoxEntrylistPath.Text + @"\entrylist.json";
+                    File.WriteAllText(jsonPath ?? "", convertedDataString);
+                }
+                TextMessageBox.Text = "書き込みに成功しました。出力された物を確認して下さい。";
+            }
+            catch
+            {
+                TextMessageBox.Text = "書き込みに失敗しました。";
+                Console.WriteLine("ファイル読み込み時に例外が発生しました。");
+            }
+        }
+
+        /// <summary>
+        /// Builds the reverse grid: the last qualifier starts first and pole starts last.
+        /// </summary>
+        private EntrylistDataJson ConversionEntrylistDataJson(QualifyDataJson _qualifyDataJson)
+        {
+            int leaderBoardLinesCount = _qualifyDataJson.sessionResult.leaderBoardLines.Length;
+            Leaderboardline[] newleaderboardlineson = new Leaderboardline[leaderBoardLinesCount];
+            EntrylistDataJson convertedDataJson = new EntrylistDataJson();
+            for(int i = 0; i < leaderBoardLinesCount; i++)
+            {
+                // With 3 lines, i = 0,1,2 reads indices 2,1,0.
+                int reversetIndex = leaderBoardLinesCount - (i + 1);
+                // Elements are shared references into the parsed result, not copies.
+                newleaderboardlineson[i] = _qualifyDataJson.sessionResult.leaderBoardLines[reversetIndex];
+            }
+            convertedDataJson = setEntrylistDataJson(_qualifyDataJson, newleaderboardlineson);
+            return convertedDataJson;
+        }
+
+        /// <summary>
+        /// Emits one entry per leaderboard line in the given order, so array order is the grid
+        /// order.
+        /// </summary>
+        private EntrylistDataJson setEntrylistDataJson(QualifyDataJson _qualifyDataJson, Leaderboardline[] _leaderboardlineList)
+        {
+            EntrylistDataJson entrylistDataJson = new EntrylistDataJson();
+            entrylistDataJson.forceEntryList = 1;
+            entrylistDataJson.configVersion = 1;
+
+            int count = _leaderboardlineList.Length;
+            Entry[] entries = new Entry[count];
+
+            for (int i = 0; i < count; i++)
+            {
+                entries[i] = new Entry();
+                entries[i].customCar = "";
+                entries[i].raceNumber = _leaderboardlineList[i].car.raceNumber;
+                entries[i].teamName = _leaderboardlineList[i].car.teamName;
+                // -1 is written for every car, so the grid position comes from array order rather
+                // than this field.
+                entries[i].defaultGridPosition = -1;
+                entries[i].forcedCarModel = -1;
+                entries[i].overrideDriverInfo = 0;
+                // Every entry is written as a server admin.
+                entries[i].isServerAdmin = 1;
+                entries[i].overrideCarModelForCustomCar = 1;
+                entries[i].configVersion = 1;
+
+                // Only the first driver of each car is carried over, so driver swaps are lost.
+                entries[i].drivers = new Driver[1];
+                Driver driver = new Driver();
+                driver.firstName = _leaderboardlineList[i].currentDriver.firstName;
+                driver.lastName = _leaderboardlineList[i].currentDriver.lastName;
+                driver.shortName = _leaderboardlineList[i].currentDriver.shortName;
+                driver.nationality = _leaderboardlineList[i].car.nationality;
+                driver.driverCategory = _leaderboardlineList[i].car.cupCategory;
+                // Throws if a car has an empty drivers array, which aborts the whole export.
+                driver.playerID = _leaderboardlineList[i].car.drivers[0].playerId;
+                entries[i].drivers[0] = driver;
+            }
+            entrylistDataJson.entries = entries;
+            return entrylistDataJson;
+        }
+
+        private void ButtonQjsonFolder_Click(object sender, EventArgs e)
+        {
+            OpenFileDialogJson.Filter = "JSONファイル|*.json";
+            DialogResult result = OpenFileDialogJson.ShowDialog();
+
+            if (result == DialogResult.OK)
+            {
+                textBoxQjsonPath.Text = OpenFileDialogJson.FileName;
+            }
+        }
+
+        private void ButtonEntrylistFolder_Click(object sender, EventArgs e)
+        {
+            DialogResult result = FolderBrowserDialogEntryList.ShowDialog();
+
+            if (result == DialogResult.OK)
+            {
+                textBoxEntrylistPath.Text = FolderBrowserDialogEntryList.SelectedPath;
+            }
+        }
+    }
+}
