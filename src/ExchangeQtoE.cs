@@ -66,8 +66,8 @@ namespace NoraServerManagerApp
         }
 
         /// <summary>
-        /// Emits one entry per leaderboard line in the given order, so array order is the grid
-        /// order.
+        /// Emits one entry per leaderboard line in the given order, with grid positions 1, 2, 3...
+        /// in that order.
         /// </summary>
         private EntrylistDataJson setEntrylistDataJson(QualifyDataJson _qualifyDataJson, Leaderboardline[] _leaderboardlineList)
         {
@@ -84,9 +84,7 @@ namespace NoraServerManagerApp
                 entries[i].customCar = "";
                 entries[i].raceNumber = _leaderboardlineList[i].car.raceNumber;
                 entries[i].teamName = _leaderboardlineList[i].car.teamName;
-                // -1 is written for every car, so the grid position comes from array order rather
-                // than this field.
-                entries[i].defaultGridPosition = -1;
+                entries[i].defaultGridPosition = i + 1;
                 entries[i].forcedCarModel = -1;
                 entries[i].overrideDriverInfo = 0;
                 // Every entry is written as a server admin.
@@ -94,7 +92,7 @@ namespace NoraServerManagerApp
                 entries[i].overrideCarModelForCustomCar = 1;
                 entries[i].configVersion = 1;
 
-                // Only the first driver of each car is carried over, so driver swaps are lost.
+                // Only the current driver of each car is carried over, so driver swaps are lost.
                 entries[i].drivers = new Driver[1];
                 Driver driver = new Driver();
                 driver.firstName = _leaderboardlineList[i].currentDriver.firstName;
@@ -102,8 +100,7 @@ namespace NoraServerManagerApp
                 driver.shortName = _leaderboardlineList[i].currentDriver.shortName;
                 driver.nationality = _leaderboardlineList[i].car.nationality;
                 driver.driverCategory = _leaderboardlineList[i].car.cupCategory;
-                // Throws if a car has an empty drivers array, which aborts the whole export.
-                driver.playerID = _leaderboardlineList[i].car.drivers[0].playerId;
+                driver.playerID = _leaderboardlineList[i].currentDriver.playerId;
                 entries[i].drivers[0] = driver;
             }
             entrylistDataJson.entries = entries;
