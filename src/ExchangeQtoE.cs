@@ -34,6 +34,11 @@ namespace NoraServerManagerApp
                     string convertedDataString = JsonConvert.SerializeObject(convertedDataJson,Formatting.Indented);
 
                     //entrylist.jsonを出力（ファイル名はすべてentrylist.jsonで作る）
+                    // With no folder chosen the path would be the drive root, so that fails instead.
+                    if (textBoxEntrylistPath.Text == "")
+                    {
+                        throw new DirectoryNotFoundException();
+                    }
                     jsonPath = textBoxEntrylistPath.Text + @"\entrylist.json";
                     File.WriteAllText(jsonPath ?? "", convertedDataString);
                 }
@@ -87,8 +92,8 @@ namespace NoraServerManagerApp
                 entries[i].defaultGridPosition = i + 1;
                 entries[i].forcedCarModel = -1;
                 entries[i].overrideDriverInfo = 0;
-                // Every entry is written as a server admin.
-                entries[i].isServerAdmin = 1;
+                // No entry is written as a server admin.
+                entries[i].isServerAdmin = 0;
                 entries[i].overrideCarModelForCustomCar = 1;
                 entries[i].configVersion = 1;
 

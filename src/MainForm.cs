@@ -20,6 +20,7 @@ namespace NoraServerManagerApp
             {
                 ExchangeQtoE exchangeQtoE = new ExchangeQtoE();
                 exchangeQtoE.ShowDialog();//フォームを表示
+                exchangeQtoE.Dispose();
             }
             catch (Exception ex)
             {

@@ -53,6 +53,7 @@ namespace NoraServerManagerApp.Tests
             var written = JsonConvert.DeserializeObject<EntrylistDataJson>(File.ReadAllText(Path.Combine(folder, "entrylist.json")));
             Assert.Equal(new[] { 99, 22, 7 }, Array.ConvertAll(written.entries, entry => entry.raceNumber));
             Assert.Equal(new[] { 1, 2, 3 }, Array.ConvertAll(written.entries, entry => entry.defaultGridPosition));
+            Assert.All(written.entries, entry => Assert.Equal(0, entry.isServerAdmin));
             Assert.Equal("Baker Cole", written.entries[1].teamName);
             Driver driver = Assert.Single(written.entries[1].drivers);
             Assert.Equal(new[] { "Cy", "Cole", "COL", "S333" }, new[] { driver.firstName, driver.lastName, driver.shortName, driver.playerID });
