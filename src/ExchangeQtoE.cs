@@ -57,17 +57,15 @@ namespace NoraServerManagerApp
         private EntrylistDataJson ConversionEntrylistDataJson(QualifyDataJson _qualifyDataJson)
         {
             int leaderBoardLinesCount = _qualifyDataJson.sessionResult.leaderBoardLines.Length;
-            Leaderboardline[] newleaderboardlineson = new Leaderboardline[leaderBoardLinesCount];
-            EntrylistDataJson convertedDataJson = new EntrylistDataJson();
+            Leaderboardline[] reversedLeaderboardLines = new Leaderboardline[leaderBoardLinesCount];
             for(int i = 0; i < leaderBoardLinesCount; i++)
             {
                 // With 3 lines, i = 0,1,2 reads indices 2,1,0.
-                int reversetIndex = leaderBoardLinesCount - (i + 1);
+                int reversedIndex = leaderBoardLinesCount - (i + 1);
                 // Elements are shared references into the parsed result, not copies.
-                newleaderboardlineson[i] = _qualifyDataJson.sessionResult.leaderBoardLines[reversetIndex];
+                reversedLeaderboardLines[i] = _qualifyDataJson.sessionResult.leaderBoardLines[reversedIndex];
             }
-            convertedDataJson = setEntrylistDataJson(_qualifyDataJson, newleaderboardlineson);
-            return convertedDataJson;
+            return setEntrylistDataJson(_qualifyDataJson, reversedLeaderboardLines);
         }
 
         /// <summary>
