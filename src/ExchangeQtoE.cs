@@ -15,19 +15,16 @@ namespace NoraServerManagerApp
 
         private void ExchangeButton_Click(object sender, EventArgs e)
         {
-            // Stays null if opening or parsing fails, and the catch below reports any such
-            // failure.
-            QualifyDataJson qualifyDataJson = null;
             //Qualify.Jsonを読み込む
             try
             {
                 string jsonPath = textBoxQjsonPath.Text;
                 // An empty or missing path makes OpenText throw, which lands in the catch and
                 // shows the failure message.
-                using (StreamReader sr = File.OpenText(jsonPath ?? ""))
+                using (StreamReader sr = File.OpenText(jsonPath))
                 {
                     JsonSerializer serializer = new JsonSerializer();
-                    qualifyDataJson = (QualifyDataJson)serializer.Deserialize(sr, typeof(QualifyDataJson));
+                    QualifyDataJson qualifyDataJson = (QualifyDataJson)serializer.Deserialize(sr, typeof(QualifyDataJson));
 
                     //型を変換（entrylist.json用に）
                     EntrylistDataJson convertedDataJson = ConversionEntrylistDataJson(qualifyDataJson);
@@ -40,7 +37,7 @@ namespace NoraServerManagerApp
                         throw new DirectoryNotFoundException();
                     }
                     jsonPath = textBoxEntrylistPath.Text + @"\entrylist.json";
-                    File.WriteAllText(jsonPath ?? "", convertedDataString);
+                    File.WriteAllText(jsonPath, convertedDataString);
                 }
                 TextMessageBox.Text = "書き込みに成功しました。出力された物を確認して下さい。";
             }
