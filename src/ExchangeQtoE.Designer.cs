@@ -13,14 +13,14 @@ namespace NoraServerManagerApp
         private System.Windows.Forms.Button ExchangeButton;
         private System.Windows.Forms.TextBox textBoxQjsonPath;
         private System.Windows.Forms.TextBox textBoxEntrylistPath;
-        private System.Windows.Forms.Button ButtonQjsonFolder;
+        private System.Windows.Forms.Button ButtonQjsonFile;
         private System.Windows.Forms.Button ButtonEntrylistFolder;
         private System.Windows.Forms.TextBox TextMessageBox;
         private System.Windows.Forms.FolderBrowserDialog FolderBrowserDialogEntryList;
         private System.Windows.Forms.OpenFileDialog OpenFileDialogJson;
-        private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.TextBox textBox2;
-        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.TextBox textBoxQjsonGuide;
+        private System.Windows.Forms.TextBox textBoxEntrylistGuide;
+        private System.Windows.Forms.TextBox textBoxTitle;
 
         /// <summary>
         /// 使用中のリソースを解放する
@@ -42,14 +42,14 @@ namespace NoraServerManagerApp
             this.ExchangeButton = new System.Windows.Forms.Button();
             this.textBoxQjsonPath = new System.Windows.Forms.TextBox();
             this.textBoxEntrylistPath = new System.Windows.Forms.TextBox();
-            this.ButtonQjsonFolder = new System.Windows.Forms.Button();
+            this.ButtonQjsonFile = new System.Windows.Forms.Button();
             this.ButtonEntrylistFolder = new System.Windows.Forms.Button();
             this.TextMessageBox = new System.Windows.Forms.TextBox();
-            this.textBox1 = new System.Windows.Forms.TextBox();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.textBoxQjsonGuide = new System.Windows.Forms.TextBox();
+            this.textBoxEntrylistGuide = new System.Windows.Forms.TextBox();
             this.FolderBrowserDialogEntryList = new System.Windows.Forms.FolderBrowserDialog();
             this.OpenFileDialogJson = new System.Windows.Forms.OpenFileDialog();
-            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.textBoxTitle = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
 
             // 「予選結果→エントリーリスト変換」ボタン
@@ -84,15 +84,15 @@ namespace NoraServerManagerApp
             this.textBoxEntrylistPath.TabIndex = 2;
 
             // 「Qのjsonファイルを選択」ボタン
-            this.ButtonQjsonFolder.Font = new Font("MS UI Gothic", 12, FontStyle.Regular, GraphicsUnit.Point, 128);
-            this.ButtonQjsonFolder.Location = new System.Drawing.Point(21, 119);
-            this.ButtonQjsonFolder.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
-            this.ButtonQjsonFolder.Name = "ButtonQjsonFolder";
-            this.ButtonQjsonFolder.Size = new System.Drawing.Size(208, 45);
-            this.ButtonQjsonFolder.TabIndex = 3;
-            this.ButtonQjsonFolder.Text = "📁QのJSON";
-            this.ButtonQjsonFolder.UseVisualStyleBackColor = true;
-            this.ButtonQjsonFolder.Click += new System.EventHandler(this.ButtonQjsonFolder_Click);
+            this.ButtonQjsonFile.Font = new Font("MS UI Gothic", 12, FontStyle.Regular, GraphicsUnit.Point, 128);
+            this.ButtonQjsonFile.Location = new System.Drawing.Point(21, 119);
+            this.ButtonQjsonFile.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
+            this.ButtonQjsonFile.Name = "ButtonQjsonFile";
+            this.ButtonQjsonFile.Size = new System.Drawing.Size(208, 45);
+            this.ButtonQjsonFile.TabIndex = 3;
+            this.ButtonQjsonFile.Text = "📁QのJSON";
+            this.ButtonQjsonFile.UseVisualStyleBackColor = true;
+            this.ButtonQjsonFile.Click += new System.EventHandler(this.ButtonQjsonFile_Click);
 
             // 「Entrylist出力先フォルダを選択」ボタン
             this.ButtonEntrylistFolder.Font = new Font("MS UI Gothic", 16, FontStyle.Regular, GraphicsUnit.Point, 128);
@@ -115,48 +115,48 @@ namespace NoraServerManagerApp
             this.TextMessageBox.TabIndex = 5;
 
             // コメントボックス1（テキストボックス）
-            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox1.Font = new Font("MS UI Gothic", 12, FontStyle.Regular, GraphicsUnit.Point, 128);
-            this.textBox1.Location = new System.Drawing.Point(237, 133);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(400, 24);
-            this.textBox1.TabIndex = 6;
-            this.textBox1.Text = "JSONファイルを指定してください";
+            this.textBoxQjsonGuide.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBoxQjsonGuide.Font = new Font("MS UI Gothic", 12, FontStyle.Regular, GraphicsUnit.Point, 128);
+            this.textBoxQjsonGuide.Location = new System.Drawing.Point(237, 133);
+            this.textBoxQjsonGuide.Name = "textBoxQjsonGuide";
+            this.textBoxQjsonGuide.ReadOnly = true;
+            this.textBoxQjsonGuide.Size = new System.Drawing.Size(400, 24);
+            this.textBoxQjsonGuide.TabIndex = 6;
+            this.textBoxQjsonGuide.Text = "JSONファイルを指定してください";
 
             // コメントボックス2（テキストボックス）
-            this.textBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox2.Font = new Font("MS UI Gothic", 12, FontStyle.Regular, GraphicsUnit.Point, 128);
-            this.textBox2.Location = new System.Drawing.Point(237, 375);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.ReadOnly = true;
-            this.textBox2.Size = new System.Drawing.Size(500, 24);
-            this.textBox2.TabIndex = 7;
-            this.textBox2.Text = "Entrylistの出力先フォルダを指定してください";
+            this.textBoxEntrylistGuide.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBoxEntrylistGuide.Font = new Font("MS UI Gothic", 12, FontStyle.Regular, GraphicsUnit.Point, 128);
+            this.textBoxEntrylistGuide.Location = new System.Drawing.Point(237, 375);
+            this.textBoxEntrylistGuide.Name = "textBoxEntrylistGuide";
+            this.textBoxEntrylistGuide.ReadOnly = true;
+            this.textBoxEntrylistGuide.Size = new System.Drawing.Size(500, 24);
+            this.textBoxEntrylistGuide.TabIndex = 7;
+            this.textBoxEntrylistGuide.Text = "Entrylistの出力先フォルダを指定してください";
 
             // 予選結果JSONのOFD
             this.OpenFileDialogJson.FileName = "予選結果のJSONファイル";
 
             // コメントボックス3（テキストボックス）
-            this.textBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox3.Font = new Font("MS UI Gothic", 22, FontStyle.Regular, GraphicsUnit.Point, 128);
-            this.textBox3.Location = new System.Drawing.Point(21, 33);
-            this.textBox3.Name = "textBox3";
-            this.textBox3.ReadOnly = true;
-            this.textBox3.Size = new System.Drawing.Size(729, 44);
-            this.textBox3.TabIndex = 8;
-            this.textBox3.Text = "Qualify to Entry List \r\n(Reverse grid)";
+            this.textBoxTitle.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBoxTitle.Font = new Font("MS UI Gothic", 22, FontStyle.Regular, GraphicsUnit.Point, 128);
+            this.textBoxTitle.Location = new System.Drawing.Point(21, 33);
+            this.textBoxTitle.Name = "textBoxTitle";
+            this.textBoxTitle.ReadOnly = true;
+            this.textBoxTitle.Size = new System.Drawing.Size(729, 44);
+            this.textBoxTitle.TabIndex = 8;
+            this.textBoxTitle.Text = "Qualify to Entry List \r\n(Reverse grid)";
 
             // フォームに情報を設定
             this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(778, 744);
-            this.Controls.Add(this.textBox3);
-            this.Controls.Add(this.textBox2);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.textBoxTitle);
+            this.Controls.Add(this.textBoxEntrylistGuide);
+            this.Controls.Add(this.textBoxQjsonGuide);
             this.Controls.Add(this.TextMessageBox);
             this.Controls.Add(this.ButtonEntrylistFolder);
-            this.Controls.Add(this.ButtonQjsonFolder);
+            this.Controls.Add(this.ButtonQjsonFile);
             this.Controls.Add(this.textBoxEntrylistPath);
             this.Controls.Add(this.textBoxQjsonPath);
             this.Controls.Add(this.ExchangeButton);

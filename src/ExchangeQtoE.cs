@@ -107,7 +107,7 @@ namespace NoraServerManagerApp
             return entrylistDataJson;
         }
 
-        private void ButtonQjsonFolder_Click(object sender, EventArgs e)
+        private void ButtonQjsonFile_Click(object sender, EventArgs e)
         {
             OpenFileDialogJson.Filter = "JSONファイル|*.json";
             DialogResult result = OpenFileDialogJson.ShowDialog();
